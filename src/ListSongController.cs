@@ -1,0 +1,4 @@
+public class ListSongController
+{
+    public static string[] listSongIds = { "perfect", "canon_in_d", "fur_elise", "river_flows_in_you" };
+}
